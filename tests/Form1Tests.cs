@@ -36,14 +36,8 @@ public class Form1Tests
             form.Show();
             form.Controls["Binary"].Text = text;
             Console.SetOut(output);
-            try
-            {
-                thrown = Record.Exception(() => ((Button)form.Controls["button1"]).PerformClick());
-            }
-            finally
-            {
-                Console.SetOut(stdout);
-            }
+            thrown = Record.Exception(() => ((Button)form.Controls["button1"]).PerformClick());
+            Console.SetOut(stdout);
         }
         return output.ToString();
     }
