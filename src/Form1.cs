@@ -116,10 +116,10 @@ namespace BranoTro
             Connection = null;
             Strn = "";
             result = this.Binary.Text;
-            // Only checks that the text parses as a decimal Int16. An empty or non-numeric box
-            // throws FormatException, and "100000" exceeds 32767 and throws OverflowException, so
-            // nothing is sent.
-            int num = Convert.ToInt16(result);
+            // Only checks that the text parses as a binary Int16. An empty box throws
+            // ArgumentOutOfRangeException, a non-binary one FormatException, and one past 16 bits
+            // OverflowException, so nothing is sent.
+            int num = Convert.ToInt16(result, 2);
             Connection = new USB_To_SPIClass();
             int num2 = Connection.Connect(Strn);
             // The raw box text is sent, not the parsed number.

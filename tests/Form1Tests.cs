@@ -42,13 +42,15 @@ public class Form1Tests
         return output.ToString();
     }
 
-    [Fact]
-    public void SendPassesTheBoxTextToSendSpi()
+    [Theory]
+    [InlineData("1010")]
+    [InlineData("10101010")]
+    public void SendPassesTheBoxTextToSendSpi(string text)
     {
         Exception thrown;
-        string output = Send("1010", out thrown);
+        string output = Send(text, out thrown);
         Assert.Null(thrown);
-        Assert.Contains("Send_SPI: 1010" + Environment.NewLine, output);
+        Assert.Contains("Send_SPI: " + text + Environment.NewLine, output);
     }
 
     [Fact]
@@ -56,7 +58,7 @@ public class Form1Tests
     {
         Exception thrown;
         string output = Send("", out thrown);
-        Assert.IsType<FormatException>(thrown);
+        Assert.IsType<ArgumentOutOfRangeException>(thrown);
         Assert.DoesNotContain("Send_SPI", output);
     }
 }
