@@ -108,22 +108,15 @@ namespace BranoTro
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string Strn;
-            string result;
-            USB_To_SPI Connection;
-            Strn = null;
-            result = null;
-            Connection = null;
-            Strn = "";
-            result = this.Binary.Text;
+            string result = this.Binary.Text;
             // Only checks that the text parses as a binary Int16. An empty box throws
             // ArgumentOutOfRangeException, a non-binary one FormatException, and one past 16 bits
             // OverflowException, so nothing is sent.
-            int num = Convert.ToInt16(result, 2);
-            Connection = new USB_To_SPIClass();
-            int num2 = Connection.Connect(Strn);
+            Convert.ToInt16(result, 2);
+            USB_To_SPI Connection = new USB_To_SPIClass();
+            Connection.Connect("");
             // The raw box text is sent, not the parsed number.
-            num2 = Connection.Send_SPI(ref result);
+            Connection.Send_SPI(ref result);
         }
 
         private void Form1_Load(object sender, EventArgs e)
