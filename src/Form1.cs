@@ -108,15 +108,15 @@ namespace BranoTro
 
         private void button1_Click(object sender, EventArgs e)
         {
-            string result = this.Binary.Text;
+            string text = this.Binary.Text;
             // Only checks that the text parses as a binary Int16. An empty box throws
             // ArgumentOutOfRangeException, a non-binary one FormatException, and one past 16 bits
             // OverflowException, so nothing is sent.
-            Convert.ToInt16(result, 2);
+            Convert.ToInt16(text, 2);
             USB_To_SPI Connection = new USB_To_SPIClass();
             Connection.Connect("");
             // The raw box text is sent, not the parsed number.
-            Connection.Send_SPI(ref result);
+            Connection.Send_SPI(ref text);
         }
 
         private void Form1_Load(object sender, EventArgs e)
