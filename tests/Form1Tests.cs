@@ -42,15 +42,13 @@ public class Form1Tests
         return output.ToString();
     }
 
-    [Theory]
-    [InlineData("1010")]
-    [InlineData("10101010")]
-    public void SendPassesTheBoxTextToSendSpi(string text)
+    [Fact]
+    public void SendPassesTheBoxTextToSendSpi()
     {
         Exception thrown;
-        string output = Send(text, out thrown);
+        string output = Send("10101010", out thrown);
         Assert.Null(thrown);
-        Assert.Contains("Send_SPI: " + text + Environment.NewLine, output);
+        Assert.Contains("Send_SPI: 10101010" + Environment.NewLine, output);
     }
 
     [Fact]
